@@ -1,0 +1,13 @@
+using System;
+using LoggingModule.Contract;
+namespace FileSystemLoggingModule
+
+{
+    public class FileSystemLogger : ILogger
+    {
+        public void WriteLog(string Message)
+        {
+            Console.WriteLine(Message + " ==> File system Logger is invoked!");
+        }
+    }
+}
