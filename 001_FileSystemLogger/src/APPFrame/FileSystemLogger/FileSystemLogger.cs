@@ -3,7 +3,7 @@ using LoggingModule.Contract;
 namespace FileSystemLoggingModule
 
 {
-    public class FileSystemLogger : ILogger
+    public partial class FileSystemLogger : ILogger
     {
         public void WriteLog(string Message)
         {

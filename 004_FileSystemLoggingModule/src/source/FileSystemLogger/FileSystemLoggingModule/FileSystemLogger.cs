@@ -2,10 +2,11 @@ using LoggingModule.Contract;
 
 namespace FileSystemLoggingModule
 {
-    public class FileSystemLogger : ILogger
+    public partial class FileSystemLogger : ILogger
     {
         public void WriteLog(int ErrorCode, string Message)
         {
+            WriteLog(ErrorCode + ": " + Message);
         }
     }
 }

@@ -1,0 +1,7 @@
+namespace LoggingModule.Contract
+{
+    public interface ILogger
+    {
+        void WriteLog(string Message);
+    }
+}
